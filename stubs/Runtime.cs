@@ -101,7 +101,7 @@ namespace com.sap.bi.et.BExCommon.FormulaParser
 		internal Dictionary<string, SCreator> types = new Dictionary<string, SCreator>();
 		// Read from arr at the first parse: the accept state, each symbol's parse table
 		// (state number -> shift or reduce) and the class that each production's reduction builds.
-		internal int accept = -1;
+		internal int accept;
 		internal Dictionary<object, object> tables;
 		internal Dictionary<int, string> classes = new Dictionary<int, string>();
 
@@ -109,7 +109,7 @@ namespace com.sap.bi.et.BExCommon.FormulaParser
 
 		internal void Load()
 		{
-			if (accept >= 0)
+			if (tables != null)
 				return;
 			var rd = new yyreader { a = arr };
 			rd.Read();

@@ -39,7 +39,6 @@ namespace com.sap.bi.et.QueryDesigner.FormulaParser
         /// </summary>
         public override Object Action( com.sap.bi.et.BExCommon.FormulaParser.Parser yyq, com.sap.bi.et.BExCommon.FormulaParser.SYMBOL yysym, int yyact ) 
 		{
-			int		f=yyact	;
 			return null	;
 		}
 
